@@ -1,0 +1,67 @@
+namespace ControllerImport.com.netsuite.webservices
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [GeneratedCode("System.Xml", "4.7.2612.0"), DebuggerStepThrough, DesignerCategory("code"), Serializable, XmlType(TypeName="TopicSearchAdvanced", Namespace="urn:support_2014_2.lists.webservices.netsuite.com")]
+    public class TopicSearchAdvanced : SearchRecord
+    {
+        private TopicSearch criteriaField;
+        private TopicSearchRow columnsField;
+        private string savedSearchIdField;
+        private string savedSearchScriptIdField;
+
+        public TopicSearch criteria
+        {
+            get
+            {
+                return this.criteriaField;
+            }
+            set
+            {
+                this.criteriaField = value;
+            }
+        }
+
+        public TopicSearchRow columns
+        {
+            get
+            {
+                return this.columnsField;
+            }
+            set
+            {
+                this.columnsField = value;
+            }
+        }
+
+        [XmlAttribute]
+        public string savedSearchId
+        {
+            get
+            {
+                return this.savedSearchIdField;
+            }
+            set
+            {
+                this.savedSearchIdField = value;
+            }
+        }
+
+        [XmlAttribute]
+        public string savedSearchScriptId
+        {
+            get
+            {
+                return this.savedSearchScriptIdField;
+            }
+            set
+            {
+                this.savedSearchScriptIdField = value;
+            }
+        }
+    }
+}
