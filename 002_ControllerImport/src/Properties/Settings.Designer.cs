@@ -12,5 +12,15 @@ namespace ControllerImport.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.netsuite.com/services/NetSuitePort_2014_2")]
+        public string ControllerImport_com_netsuite_webservices_NetSuiteService {
+            get {
+                return ((string)(this["ControllerImport_com_netsuite_webservices_NetSuiteService"]));
+            }
+        }
     }
 }
