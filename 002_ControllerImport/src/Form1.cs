@@ -336,7 +336,7 @@ namespace ControllerImport
                     string Retur = "Feil ved innlogging";
                     for (int k = 0; k < loginStatus.statusDetail.Length; k++)
                     {
-                        Retur += System.Environment.NewLine + loginStatus.statusDetail[k];
+                        Retur += System.Environment.NewLine + loginStatus.statusDetail[k].message;
                     }
                     MessageBox.Show(Retur);
                 }
