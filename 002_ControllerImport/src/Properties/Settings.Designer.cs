@@ -12,5 +12,23 @@ namespace ControllerImport.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.fortnox.se/3/")]
+        public string FortnoxApi {
+            get {
+                return ((string)(this["FortnoxApi"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://restapi.e-conomic.com/")]
+        public string EconomicApi {
+            get {
+                return ((string)(this["EconomicApi"]));
+            }
+        }
     }
 }
