@@ -30,5 +30,41 @@ namespace ControllerImport.Properties {
                 return ((string)(this["EconomicApi"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Driver={PostgreSQL Unicode};Server=localhost;Port=5432;Database=controller")]
+        public string GenericSQLConnectionString {
+            get {
+                return ((string)(this["GenericSQLConnectionString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELECT nr, navn FROM konto ORDER BY nr")]
+        public string GenericSQLKontoplan {
+            get {
+                return ((string)(this["GenericSQLKontoplan"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELECT kode, navn FROM avdeling ORDER BY kode")]
+        public string GenericSQLDimensjoner {
+            get {
+                return ((string)(this["GenericSQLDimensjoner"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELECT konto, avdeling, to_char(dato, 'YYYYMM'), SUM(belop) FROM transaksjon GROUP BY 1, 2, 3 ORDER BY 1, 2, 3")]
+        public string GenericSQLSaldobalanse {
+            get {
+                return ((string)(this["GenericSQLSaldobalanse"]));
+            }
+        }
     }
 }
