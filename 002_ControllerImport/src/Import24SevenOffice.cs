@@ -28,11 +28,13 @@ namespace ControllerImport {
         while(check != null && check.IsArray) {
           check = check.GetElementType();
         }
-        // Only primitives, strings, dates, Uri, Version and System.Net or System.Collections
-        // types, or arrays of them, may be bound when reading the cookie file. Any other type ends
-        // the read with an exception.
+        // Only primitives, strings, dates, Uri, Version, the object and CompareInfo that a
+        // CookieContainer's sorted lists hold, and System.Net or System.Collections types, or
+        // arrays of them, may be bound when reading the cookie file. Any other type ends the read
+        // with an exception.
         if(check == null || !(check.IsPrimitive || check == typeof(string) || check == typeof(DateTime) ||
             check == typeof(Uri) || check == typeof(Version) ||
+            check == typeof(object) || check == typeof(System.Globalization.CompareInfo) ||
             check.Namespace == "System.Net" || check.Namespace == "System.Collections")) {
           throw new SerializationException("Type not allowed: " + typeName);
         }
@@ -709,9 +711,9 @@ namespace ControllerImport {
             StreamWriter filkund = null;
             filkund = new StreamWriter(filnavndelta);
 
-            ControllerImport.ws.CompanyService.CompanyService service = new ControllerImport.ws.CompanyService.CompanyService();
-            service.CookieContainer = cookie2;
-            using(ControllerImport.ws.CompanyService.CompanyService s = service) {
+            ControllerImport.ws.CompanyService.CompanyService companyService = new ControllerImport.ws.CompanyService.CompanyService();
+            companyService.CookieContainer = cookie2;
+            using(ControllerImport.ws.CompanyService.CompanyService s = companyService) {
               ControllerImport.ws.CompanyService.CompanySearchParameters parameters = new ControllerImport.ws.CompanyService.CompanySearchParameters();
               // The 1900 date, like the search start above, is meant to cover all records, so
               // every company is listed with only Id and Name.

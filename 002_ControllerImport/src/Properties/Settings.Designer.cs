@@ -12,5 +12,65 @@ namespace ControllerImport.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.24sevenoffice.com/authenticate/authenticate.asmx")]
+        public string ControllerImport_ws_Authenticate_Authenticate {
+            get {
+                return ((string)(this["ControllerImport_ws_Authenticate_Authenticate"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/authenticate/v001/authenticate.asmx")]
+        public string ControllerImport_ws_Authenticate2_Authenticate {
+            get {
+                return ((string)(this["ControllerImport_ws_Authenticate2_Authenticate"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.24sevenoffice.com/economy/accounting/balanceservice.asmx")]
+        public string ControllerImport_ws_BalanceService_BalanceService {
+            get {
+                return ((string)(this["ControllerImport_ws_BalanceService_BalanceService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/Economy/Accounting/V001/TransactionService.asmx")]
+        public string ControllerImport_ws_TransactionService_TransactionService {
+            get {
+                return ((string)(this["ControllerImport_ws_TransactionService_TransactionService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/Economy/Budget/V001/BudgetService.asmx")]
+        public string ControllerImport_ws_BudgetService_BudgetService {
+            get {
+                return ((string)(this["ControllerImport_ws_BudgetService_BudgetService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/CRM/Company/V001/CompanyService.asmx")]
+        public string ControllerImport_ws_CompanyService_CompanyService {
+            get {
+                return ((string)(this["ControllerImport_ws_CompanyService_CompanyService"]));
+            }
+        }
     }
 }
