@@ -12,5 +12,14 @@ namespace ControllerImport.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://tripletex.no/v2/")]
+        public string TripletexUrl {
+            get {
+                return ((string)(this["TripletexUrl"]));
+            }
+        }
     }
 }
