@@ -121,5 +121,14 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_CompanyService_CompanyService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://tripletex.no/v2/")]
+        public string TripletexUrl {
+            get {
+                return ((string)(this["TripletexUrl"]));
+            }
+        }
     }
 }
