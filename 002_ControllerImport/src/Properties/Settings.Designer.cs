@@ -25,11 +25,26 @@ namespace ControllerImport.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://integration.visma.net/API/resources/oauth/authorize")]
+        public string VismaNetAuthorizationEndpoint {
+            get {
+                return ((string)(this["VismaNetAuthorizationEndpoint"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.24sevenoffice.com/authenticate/authenticate.asmx")]
         public string ControllerImport_ws_Authenticate_Authenticate {
             get {
                 return ((string)(this["ControllerImport_ws_Authenticate_Authenticate"]));
+            }
+        }
+        [global::System.Configuration.DefaultSettingValueAttribute("https://integration.visma.net/API/security/api/v2/token")]
+        public string VismaNetTokenEndpoint {
+            get {
+                return ((string)(this["VismaNetTokenEndpoint"]));
             }
         }
         
@@ -48,6 +63,12 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_Authenticate2_Authenticate"]));
             }
         }
+        [global::System.Configuration.DefaultSettingValueAttribute("https://integration.visma.net/API/controller/api/v1/")]
+        public string VismaNetApiEndpoint {
+            get {
+                return ((string)(this["VismaNetApiEndpoint"]));
+            }
+        }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -62,6 +83,12 @@ namespace ControllerImport.Properties {
         public string ControllerImport_ws_BalanceService_BalanceService {
             get {
                 return ((string)(this["ControllerImport_ws_BalanceService_BalanceService"]));
+            }
+        }
+        [global::System.Configuration.DefaultSettingValueAttribute("https://identity.vismaonline.com/connect/authorize")]
+        public string VismaEAccountingAuthorizationEndpoint {
+            get {
+                return ((string)(this["VismaEAccountingAuthorizationEndpoint"]));
             }
         }
         
@@ -80,6 +107,12 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_TransactionService_TransactionService"]));
             }
         }
+        [global::System.Configuration.DefaultSettingValueAttribute("https://identity.vismaonline.com/connect/token")]
+        public string VismaEAccountingTokenEndpoint {
+            get {
+                return ((string)(this["VismaEAccountingTokenEndpoint"]));
+            }
+        }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -96,6 +129,12 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_BudgetService_BudgetService"]));
             }
         }
+        [global::System.Configuration.DefaultSettingValueAttribute("https://eaccountingapi.vismaonline.com/v2/")]
+        public string VismaEAccountingApiEndpoint {
+            get {
+                return ((string)(this["VismaEAccountingApiEndpoint"]));
+            }
+        }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -103,6 +142,12 @@ namespace ControllerImport.Properties {
         public string GenericSQLDimensjoner {
             get {
                 return ((string)(this["GenericSQLDimensjoner"]));
+            }
+        }
+        [global::System.Configuration.DefaultSettingValueAttribute("https://identity-sandbox.test.vismaonline.com/connect/authorize")]
+        public string VismaEAccountingSandboxAuthorizationEndpoint {
+            get {
+                return ((string)(this["VismaEAccountingSandboxAuthorizationEndpoint"]));
             }
         }
         
@@ -121,6 +166,12 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_CompanyService_CompanyService"]));
             }
         }
+        [global::System.Configuration.DefaultSettingValueAttribute("https://identity-sandbox.test.vismaonline.com/connect/token")]
+        public string VismaEAccountingSandboxTokenEndpoint {
+            get {
+                return ((string)(this["VismaEAccountingSandboxTokenEndpoint"]));
+            }
+        }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -128,6 +179,12 @@ namespace ControllerImport.Properties {
         public string TripletexUrl {
             get {
                 return ((string)(this["TripletexUrl"]));
+            }
+        }
+        [global::System.Configuration.DefaultSettingValueAttribute("https://eaccountingapi-sandbox.test.vismaonline.com/v2/")]
+        public string VismaEAccountingSandboxApiEndpoint {
+            get {
+                return ((string)(this["VismaEAccountingSandboxApiEndpoint"]));
             }
         }
     }
