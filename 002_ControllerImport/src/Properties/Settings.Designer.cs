@@ -12,7 +12,67 @@ namespace ControllerImport.Properties {
                 return defaultInstance;
             }
         }
-
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.24sevenoffice.com/authenticate/authenticate.asmx")]
+        public string ControllerImport_ws_Authenticate_Authenticate {
+            get {
+                return ((string)(this["ControllerImport_ws_Authenticate_Authenticate"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/authenticate/v001/authenticate.asmx")]
+        public string ControllerImport_ws_Authenticate2_Authenticate {
+            get {
+                return ((string)(this["ControllerImport_ws_Authenticate2_Authenticate"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.24sevenoffice.com/economy/accounting/balanceservice.asmx")]
+        public string ControllerImport_ws_BalanceService_BalanceService {
+            get {
+                return ((string)(this["ControllerImport_ws_BalanceService_BalanceService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/Economy/Accounting/V001/TransactionService.asmx")]
+        public string ControllerImport_ws_TransactionService_TransactionService {
+            get {
+                return ((string)(this["ControllerImport_ws_TransactionService_TransactionService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/Economy/Budget/V001/BudgetService.asmx")]
+        public string ControllerImport_ws_BudgetService_BudgetService {
+            get {
+                return ((string)(this["ControllerImport_ws_BudgetService_BudgetService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/CRM/Company/V001/CompanyService.asmx")]
+        public string ControllerImport_ws_CompanyService_CompanyService {
+            get {
+                return ((string)(this["ControllerImport_ws_CompanyService_CompanyService"]));
+            }
+        }
+        
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
@@ -20,6 +80,15 @@ namespace ControllerImport.Properties {
         public string ControllerImport_com_netsuite_webservices_NetSuiteService {
             get {
                 return ((string)(this["ControllerImport_com_netsuite_webservices_NetSuiteService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://tripletex.no/v2/")]
+        public string TripletexUrl {
+            get {
+                return ((string)(this["TripletexUrl"]));
             }
         }
         
@@ -34,15 +103,6 @@ namespace ControllerImport.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.24sevenoffice.com/authenticate/authenticate.asmx")]
-        public string ControllerImport_ws_Authenticate_Authenticate {
-            get {
-                return ((string)(this["ControllerImport_ws_Authenticate_Authenticate"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://integration.visma.net/API/security/api/v2/token")]
         public string VismaNetTokenEndpoint {
             get {
@@ -50,23 +110,6 @@ namespace ControllerImport.Properties {
             }
         }
         
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://api.fortnox.se/3/")]
-        public string FortnoxApi {
-            get {
-                return ((string)(this["FortnoxApi"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/authenticate/v001/authenticate.asmx")]
-        public string ControllerImport_ws_Authenticate2_Authenticate {
-            get {
-                return ((string)(this["ControllerImport_ws_Authenticate2_Authenticate"]));
-            }
-        }
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://integration.visma.net/API/controller/api/v1/")]
@@ -78,23 +121,6 @@ namespace ControllerImport.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://restapi.e-conomic.com/")]
-        public string EconomicApi {
-            get {
-                return ((string)(this["EconomicApi"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.24sevenoffice.com/economy/accounting/balanceservice.asmx")]
-        public string ControllerImport_ws_BalanceService_BalanceService {
-            get {
-                return ((string)(this["ControllerImport_ws_BalanceService_BalanceService"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://identity.vismaonline.com/connect/authorize")]
         public string VismaEAccountingAuthorizationEndpoint {
             get {
@@ -102,23 +128,6 @@ namespace ControllerImport.Properties {
             }
         }
         
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Driver={PostgreSQL Unicode};Server=localhost;Port=5432;Database=controller")]
-        public string GenericSQLConnectionString {
-            get {
-                return ((string)(this["GenericSQLConnectionString"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/Economy/Accounting/V001/TransactionService.asmx")]
-        public string ControllerImport_ws_TransactionService_TransactionService {
-            get {
-                return ((string)(this["ControllerImport_ws_TransactionService_TransactionService"]));
-            }
-        }
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://identity.vismaonline.com/connect/token")]
@@ -130,23 +139,6 @@ namespace ControllerImport.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("SELECT nr, navn FROM konto ORDER BY nr")]
-        public string GenericSQLKontoplan {
-            get {
-                return ((string)(this["GenericSQLKontoplan"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/Economy/Budget/V001/BudgetService.asmx")]
-        public string ControllerImport_ws_BudgetService_BudgetService {
-            get {
-                return ((string)(this["ControllerImport_ws_BudgetService_BudgetService"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://eaccountingapi.vismaonline.com/v2/")]
         public string VismaEAccountingApiEndpoint {
             get {
@@ -154,14 +146,6 @@ namespace ControllerImport.Properties {
             }
         }
         
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("SELECT kode, navn FROM avdeling ORDER BY kode")]
-        public string GenericSQLDimensjoner {
-            get {
-                return ((string)(this["GenericSQLDimensjoner"]));
-            }
-        }
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://identity-sandbox.test.vismaonline.com/connect/authorize")]
@@ -173,23 +157,6 @@ namespace ControllerImport.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("SELECT konto, avdeling, to_char(dato, 'YYYYMM'), SUM(belop) FROM transaksjon GROUP BY 1, 2, 3 ORDER BY 1, 2, 3")]
-        public string GenericSQLSaldobalanse {
-            get {
-                return ((string)(this["GenericSQLSaldobalanse"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/CRM/Company/V001/CompanyService.asmx")]
-        public string ControllerImport_ws_CompanyService_CompanyService {
-            get {
-                return ((string)(this["ControllerImport_ws_CompanyService_CompanyService"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://identity-sandbox.test.vismaonline.com/connect/token")]
         public string VismaEAccountingSandboxTokenEndpoint {
             get {
@@ -199,18 +166,64 @@ namespace ControllerImport.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://tripletex.no/v2/")]
-        public string TripletexUrl {
-            get {
-                return ((string)(this["TripletexUrl"]));
-            }
-        }
-        [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://eaccountingapi-sandbox.test.vismaonline.com/v2/")]
         public string VismaEAccountingSandboxApiEndpoint {
             get {
                 return ((string)(this["VismaEAccountingSandboxApiEndpoint"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.fortnox.se/3/")]
+        public string FortnoxApi {
+            get {
+                return ((string)(this["FortnoxApi"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://restapi.e-conomic.com/")]
+        public string EconomicApi {
+            get {
+                return ((string)(this["EconomicApi"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Driver={PostgreSQL Unicode};Server=localhost;Port=5432;Database=controller")]
+        public string GenericSQLConnectionString {
+            get {
+                return ((string)(this["GenericSQLConnectionString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELECT nr, navn FROM konto ORDER BY nr")]
+        public string GenericSQLKontoplan {
+            get {
+                return ((string)(this["GenericSQLKontoplan"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELECT kode, navn FROM avdeling ORDER BY kode")]
+        public string GenericSQLDimensjoner {
+            get {
+                return ((string)(this["GenericSQLDimensjoner"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SELECT konto, avdeling, to_char(dato, 'YYYYMM'), SUM(belop) FROM transaksjon GROUP BY 1, 2, 3 ORDER BY 1, 2, 3")]
+        public string GenericSQLSaldobalanse {
+            get {
+                return ((string)(this["GenericSQLSaldobalanse"]));
             }
         }
     }
