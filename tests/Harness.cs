@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
@@ -56,7 +57,8 @@ public static class FormRunner
         var messages = new List<string>();
         Exception failure = null;
         Form form = null;
-        var ui = new Thread(() =>
+        var done = new ManualResetEvent(false);
+        OnUiThread(() =>
         {
             try
             {
@@ -67,11 +69,10 @@ public static class FormRunner
             {
                 failure = e;
             }
+            done.Set();
         });
-        ui.SetApartmentState(ApartmentState.STA);
-        ui.Start();
         DateTime end = DateTime.Now.AddSeconds(seconds);
-        while (!ui.Join(200))
+        while (!done.WaitOne(200))
         {
             if (DateTime.Now > end)
             {
@@ -111,6 +112,25 @@ public static class FormRunner
             return form;
         });
         return shown;
+    }
+
+    // Mono's WindowsFormsSynchronizationContext posts the continuation of every await to the
+    // thread that first used it, so the forms run one after another on one STA thread.
+    private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+    private static Thread ui;
+
+    private static void OnUiThread(Action action)
+    {
+        lock (work)
+        {
+            if (ui == null)
+            {
+                ui = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+            }
+        }
+        work.Add(action);
     }
 
     private static void CloseMessageBoxes(List<string> messages)

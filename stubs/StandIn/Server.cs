@@ -8,7 +8,6 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
-using System.Web;
 using System.Xml.Linq;
 using Newtonsoft.Json;
 
@@ -101,7 +100,7 @@ namespace StandIn
             int slash = path.IndexOf('/', 1);
             Prefix = slash < 0 ? path.Substring(1) : path.Substring(1, slash - 1);
             Path = slash < 0 ? "/" : path.Substring(slash);
-            Query = HttpUtility.ParseQueryString(context.Request.Url.Query);
+            Query = context.Request.QueryString;
             using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
             {
                 Body = reader.ReadToEnd();
@@ -121,9 +120,18 @@ namespace StandIn
         }
 
         /// <summary>The fields of a form-encoded body.</summary>
+        /// <remarks>Not System.Web's HttpUtility: on Mono its first decoding puts System.Web's
+        /// configuration in place of the process's, and the programs that the tests run in the
+        /// stand-in's process then lose their appSettings.</remarks>
         public NameValueCollection Form()
         {
-            return HttpUtility.ParseQueryString(Body);
+            var form = new NameValueCollection();
+            foreach (string pair in Body.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] parts = pair.Split(new[] { '=' }, 2);
+                form.Add(WebUtility.UrlDecode(parts[0]), parts.Length > 1 ? WebUtility.UrlDecode(parts[1]) : "");
+            }
+            return form;
         }
 
         public string Cookie(string name)
