@@ -39,6 +39,13 @@ public static class StandInHost
             if (!started)
             {
                 StandIn.Server.Start(Path.Combine(Root, "stubs", "books.json"), StandIn.Server.DefaultPort);
+                // On Mono, System.Web (the stand-in's HttpUtility, the SOAP proxies) puts the web
+                // config in place of the process's config when it first loads, and WCF clients then
+                // find no endpoints: it is loaded here once and the tests' config put back.
+                FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+                object config = system.GetValue(null);
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(Type.GetType("System.Web.HttpRuntime, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a").TypeHandle);
+                system.SetValue(null, config);
                 // Mono's settings provider reads the entry assembly's config, and the test host has
                 // none: ControllerImport's settings take the values of the tests' config here.
                 var settings = (SettingsBase)typeof(ControllerImport.Form1).Assembly.GetType("ControllerImport.Properties.Settings").GetProperty("Default").GetValue(null);
@@ -68,6 +75,11 @@ public static class FormRunner
         {
             try
             {
+                // Mono's WindowsFormsSynchronizationContext posts through one control, made on the
+                // first UI thread; each run's thread gets its own, so an await resumes on it.
+                var poster = new Control();
+                poster.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, poster);
                 form = create();
                 Application.Run(form);
             }
