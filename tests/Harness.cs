@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -38,6 +39,13 @@ public static class StandInHost
             if (!started)
             {
                 StandIn.Server.Start(Path.Combine(Root, "stubs", "books.json"), StandIn.Server.DefaultPort);
+                // Mono's settings provider reads the entry assembly's config, and the test host has
+                // none: ControllerImport's settings take the values of the tests' config here.
+                var settings = (SettingsBase)typeof(ControllerImport.Form1).Assembly.GetType("ControllerImport.Properties.Settings").GetProperty("Default").GetValue(null);
+                foreach (SettingElement s in ((ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/ControllerImport.Properties.Settings")).Settings)
+                {
+                    settings[s.Name] = s.Value.ValueXml.InnerText;
+                }
                 started = true;
             }
         }

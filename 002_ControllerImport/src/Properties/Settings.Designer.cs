@@ -41,6 +41,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_Authenticate_Authenticate"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://integration.visma.net/API/security/api/v2/token")]
         public string VismaNetTokenEndpoint {
             get {
@@ -56,6 +58,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["FortnoxApi"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/authenticate/v001/authenticate.asmx")]
         public string ControllerImport_ws_Authenticate2_Authenticate {
@@ -63,6 +67,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_Authenticate2_Authenticate"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://integration.visma.net/API/controller/api/v1/")]
         public string VismaNetApiEndpoint {
             get {
@@ -78,6 +84,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["EconomicApi"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://webservices.24sevenoffice.com/economy/accounting/balanceservice.asmx")]
         public string ControllerImport_ws_BalanceService_BalanceService {
@@ -85,6 +93,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_BalanceService_BalanceService"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://identity.vismaonline.com/connect/authorize")]
         public string VismaEAccountingAuthorizationEndpoint {
             get {
@@ -100,6 +110,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["GenericSQLConnectionString"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/Economy/Accounting/V001/TransactionService.asmx")]
         public string ControllerImport_ws_TransactionService_TransactionService {
@@ -107,6 +119,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_TransactionService_TransactionService"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://identity.vismaonline.com/connect/token")]
         public string VismaEAccountingTokenEndpoint {
             get {
@@ -122,6 +136,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["GenericSQLKontoplan"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/Economy/Budget/V001/BudgetService.asmx")]
         public string ControllerImport_ws_BudgetService_BudgetService {
@@ -129,6 +145,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_BudgetService_BudgetService"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://eaccountingapi.vismaonline.com/v2/")]
         public string VismaEAccountingApiEndpoint {
             get {
@@ -144,6 +162,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["GenericSQLDimensjoner"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://identity-sandbox.test.vismaonline.com/connect/authorize")]
         public string VismaEAccountingSandboxAuthorizationEndpoint {
             get {
@@ -159,6 +179,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["GenericSQLSaldobalanse"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://api.24sevenoffice.com/CRM/Company/V001/CompanyService.asmx")]
         public string ControllerImport_ws_CompanyService_CompanyService {
@@ -166,6 +188,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["ControllerImport_ws_CompanyService_CompanyService"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://identity-sandbox.test.vismaonline.com/connect/token")]
         public string VismaEAccountingSandboxTokenEndpoint {
             get {
@@ -181,6 +205,8 @@ namespace ControllerImport.Properties {
                 return ((string)(this["TripletexUrl"]));
             }
         }
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://eaccountingapi-sandbox.test.vismaonline.com/v2/")]
         public string VismaEAccountingSandboxApiEndpoint {
             get {
