@@ -3,7 +3,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Net;
-using System.Security.Cryptography;
 using System.IO;
 
 namespace ControllerImport
@@ -137,7 +136,7 @@ namespace ControllerImport
 
             http.Start();
 
-            string state = randomDataBase64url(32);
+            string state = ImportQuickBooks.randomDataBase64url(32);
             // Open request in browser
             string authorizationRequest = String.Format(
                 "{0}?response_type=code&scope=financialstasks&redirect_uri={1}&client_id={2}&state={3}",
@@ -381,31 +380,6 @@ namespace ControllerImport
                 meldingsLabel.Text = "Visma.NET: " + output;
                 meldingsLabel.Refresh();
             }
-        }
-
-        private static string randomDataBase64url(uint length)
-        {
-            RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider();
-            byte[] bytes = new byte[length];
-            rng.GetBytes(bytes);
-            return base64urlencodeNoPadding(bytes);
-        }
-
-        /// <summary>
-        /// Produces Base64url without padding.
-        /// </summary>
-        private static string base64urlencodeNoPadding(byte[] buffer)
-        {
-            string base64 = Convert.ToBase64String(buffer);
-
-            //Convert Base64 to Base64URL by replacing "+" with "-" and "/" with "_"
-            base64 = base64.Replace("+", "-");
-            base64 = base64.Replace("/", "_");
-
-            //Strip padding.
-            base64 = base64.Replace("=", "");
-
-            return base64;
         }
 
         #endregion

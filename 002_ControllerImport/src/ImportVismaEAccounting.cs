@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Net;
-using System.Security.Cryptography;
 using System.IO;
 
 namespace ControllerImport
@@ -132,7 +131,7 @@ namespace ControllerImport
 
             http.Start();
 
-            string state = randomDataBase64url(32);
+            string state = ImportQuickBooks.randomDataBase64url(32);
             // Open request in browser
             string authorizationRequest = String.Format(
                 "{0}?client_id={1}&redirect_uri={2}&scope={3}&state={4}&response_type=code&prompt=login&acr_values=service:44643EB1-3F76-4C1C-A672-402AE8085934",
@@ -349,31 +348,6 @@ namespace ControllerImport
                 meldingsLabel.Text = "Visma eAccounting: " + output;
                 meldingsLabel.Refresh();
             }
-        }
-
-        private static string randomDataBase64url(uint length)
-        {
-            RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider();
-            byte[] bytes = new byte[length];
-            rng.GetBytes(bytes);
-            return base64urlencodeNoPadding(bytes);
-        }
-
-        /// <summary>
-        /// Produces Base64url without padding.
-        /// </summary>
-        private static string base64urlencodeNoPadding(byte[] buffer)
-        {
-            string base64 = Convert.ToBase64String(buffer);
-
-            //Convert Base64 to Base64URL by replacing "+" with "-" and "/" with "_"
-            base64 = base64.Replace("+", "-");
-            base64 = base64.Replace("/", "_");
-
-            //Strip padding.
-            base64 = base64.Replace("=", "");
-
-            return base64;
         }
 
         #endregion
