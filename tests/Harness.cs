@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -38,6 +39,25 @@ public static class StandInHost
             if (!started)
             {
                 StandIn.Server.Start(Path.Combine(Root, "stubs", "books.json"), StandIn.Server.DefaultPort);
+                // On Mono, System.Web (the stand-in's HttpUtility, the SOAP proxies) puts the web
+                // config in place of the process's config when it first loads, and WCF clients then
+                // find no endpoints: it is loaded here once and the tests' config put back.
+                FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+                object config = system.GetValue(null);
+                System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(Type.GetType("System.Web.HttpRuntime, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a").TypeHandle);
+                system.SetValue(null, config);
+                // Mono reads application settings from the entry assembly's config, and the tests'
+                // AppDomain has no entry assembly: the program's settings come from the tests' config.
+                var section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/ControllerImport.Properties.Settings");
+                var settings = (ApplicationSettingsBase)typeof(ControllerImport.Form1).Assembly.GetType("ControllerImport.Properties.Settings").GetProperty("Default").GetValue(null);
+                foreach (SettingsProperty property in settings.Properties)
+                {
+                    SettingElement setting = section.Settings.Get(property.Name);
+                    if (setting != null)
+                    {
+                        settings[property.Name] = setting.Value.ValueXml.InnerText;
+                    }
+                }
                 started = true;
             }
         }
