@@ -1,26 +1,12 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 public class SeveraTests
 {
-    /// <summary>
-    /// Runs the form with no WinForms SynchronizationContext on its thread: Mono's HttpWebRequest
-    /// continues a WCF call through that context while the call blocks the thread, which hangs the
-    /// call once other jobs of this test process have used the stand-in's connection.
-    /// </summary>
     private static List<string> Run(params string[] args)
     {
-        WindowsFormsSynchronizationContext.AutoInstall = false;
-        try
-        {
-            return FormRunner.Run(() => new ControllerImport.Form1(args));
-        }
-        finally
-        {
-            WindowsFormsSynchronizationContext.AutoInstall = true;
-        }
+        return FormRunner.Run(() => new ControllerImport.Form1(args));
     }
 
     [Fact]

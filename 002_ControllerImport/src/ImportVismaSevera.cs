@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace ControllerImport
@@ -26,44 +27,55 @@ namespace ControllerImport
             DateTime fra = new DateTime(Aar, 1, 1);
             DateTime til = new DateTime(Aar, 12, 31);
 
-            //Prosjekter (saker)
-            melding("Leser fra Visma Severa - prosjekter");
+            // Mono's WCF may continue a call through the calling thread's WinForms context, which
+            // this thread, blocked in the call, never runs: the calls are made without it.
+            SynchronizationContext ui = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             SeveraAPI.Case[] saker;
-            SeveraAPI.CaseClient caseClient = new SeveraAPI.CaseClient();
-            using (new OperationContextScope(caseClient.InnerChannel))
-            {
-                Signatur(ApiKey);
-                saker = caseClient.GetAllCases(null, null);
-            }
-            caseClient.Close();
-
-            //Fakturert beløp eks. mva per prosjekt og måned
-            melding("Leser fra Visma Severa - fakturaer " + Aar.ToString());
             Dictionary<string, decimal[]> fakturert = new Dictionary<string, decimal[]>();
-            SeveraAPI.InvoiceClient invoiceClient = new SeveraAPI.InvoiceClient();
-            using (new OperationContextScope(invoiceClient.InnerChannel))
-            {
-                Signatur(ApiKey);
-                foreach (SeveraAPI.Invoice faktura in invoiceClient.GetInvoicesByDate(null, fra, til, 0))
-                {
-                    Maaneder(fakturert, faktura.CaseGUID)[faktura.Date.Month - 1] += faktura.TotalExcludingTax;
-                }
-            }
-            invoiceClient.Close();
-
-            //Registrerte timer per prosjekt og måned
-            melding("Leser fra Visma Severa - timer " + Aar.ToString());
             Dictionary<string, decimal[]> timer = new Dictionary<string, decimal[]>();
-            SeveraAPI.HourEntryClient hourEntryClient = new SeveraAPI.HourEntryClient();
-            using (new OperationContextScope(hourEntryClient.InnerChannel))
+            try
             {
-                Signatur(ApiKey);
-                foreach (SeveraAPI.HourEntry time in hourEntryClient.GetHourEntriesByDate(null, fra, til))
+                //Prosjekter (saker)
+                melding("Leser fra Visma Severa - prosjekter");
+                SeveraAPI.CaseClient caseClient = new SeveraAPI.CaseClient();
+                using (new OperationContextScope(caseClient.InnerChannel))
                 {
-                    Maaneder(timer, time.CaseGUID)[time.EventDate.Month - 1] += time.Quantity;
+                    Signatur(ApiKey);
+                    saker = caseClient.GetAllCases(null, null);
                 }
+                caseClient.Close();
+
+                //Fakturert beløp eks. mva per prosjekt og måned
+                melding("Leser fra Visma Severa - fakturaer " + Aar.ToString());
+                SeveraAPI.InvoiceClient invoiceClient = new SeveraAPI.InvoiceClient();
+                using (new OperationContextScope(invoiceClient.InnerChannel))
+                {
+                    Signatur(ApiKey);
+                    foreach (SeveraAPI.Invoice faktura in invoiceClient.GetInvoicesByDate(null, fra, til, 0))
+                    {
+                        Maaneder(fakturert, faktura.CaseGUID)[faktura.Date.Month - 1] += faktura.TotalExcludingTax;
+                    }
+                }
+                invoiceClient.Close();
+
+                //Registrerte timer per prosjekt og måned
+                melding("Leser fra Visma Severa - timer " + Aar.ToString());
+                SeveraAPI.HourEntryClient hourEntryClient = new SeveraAPI.HourEntryClient();
+                using (new OperationContextScope(hourEntryClient.InnerChannel))
+                {
+                    Signatur(ApiKey);
+                    foreach (SeveraAPI.HourEntry time in hourEntryClient.GetHourEntriesByDate(null, fra, til))
+                    {
+                        Maaneder(timer, time.CaseGUID)[time.EventDate.Month - 1] += time.Quantity;
+                    }
+                }
+                hourEntryClient.Close();
             }
-            hourEntryClient.Close();
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(ui);
+            }
 
             //Filbeskrivelse saldo: Prosjektnummer, måned, fakturert, timer
             //Filbeskrivelse dimensjoner: Prosjektnummer, navn
