@@ -140,21 +140,10 @@ namespace ControllerImport
             System.Uri.EscapeDataString(redirectURI),
             System.Uri.EscapeDataString(scope),
             state);
-            // Mono's shell execute finds the desktop's opener of an address but does not run it,
-            // so there the address is handed to xdg-open by name.
-            if (Environment.OSVersion.Platform == PlatformID.Unix)
-            {
-                System.Diagnostics.Process.Start("xdg-open", "\"" + authorizationRequest + "\"");
-            }
-            else
-            {
-                System.Diagnostics.Process.Start(authorizationRequest);
-            }
-
+            ImportVismaDotNet.AapneInternettleser(authorizationRequest);
 
             try
             {
-
                 // Start is called on the window's thread and returns only when done, so the wait
                 // for the browser's redirect keeps the window's messages running.
                 Task<HttpListenerContext> venter = http.GetContextAsync();
@@ -164,49 +153,7 @@ namespace ControllerImport
                     Thread.Sleep(50);
                 }
                 HttpListenerContext context = venter.Result;
-
-                // Ta fokuset tilbake til Cantor
-                mainForm.Activate();
-
-                HttpListenerResponse response = context.Response;
-                string responseString = string.Format("<html><head></head><body>Importen fortsetter i Cantor Controller. Denne siden kan lukkes</body></html>");
-                byte[] buffer = System.Text.Encoding.UTF8.GetBytes(responseString);
-
-                response.ContentLength64 = buffer.Length;
-                Stream output = response.OutputStream;
-                output.Write(buffer, 0, buffer.Length);
-                output.Close();
-
-                http.Stop();
-
-                if (context.Request.QueryString.Get("error") != null)
-                {
-                    melding(String.Format("Pålogging feilet: {0}.", context.Request.QueryString.Get("error")), true);
-                    return "";
-
-                }
-                if (context.Request.QueryString.Get("code") == null
-                    || context.Request.QueryString.Get("state") == null)
-                {
-
-                    melding("Ugyldig svar fra internettleseren: " + context.Request.QueryString.ToString(), true);
-                    return "";
-                }
-
-                // extract the returned code and the returned state values
-                var code = context.Request.QueryString.Get("code");
-                var incoming_state = context.Request.QueryString.Get("state");
-
-                // The state must match the random value sent with this request, so a redirect
-                // belonging to another sign-in is rejected.
-                if (incoming_state != state)
-                {
-                    melding("Feil \"State\". Er importen startet flere ganger samtidig?", true);
-                    return "";
-                }
-
-
-                return code;
+                return ImportVismaDotNet.KodeFraInternettleseren(http, context, state, mainForm, melding);
             }
             catch
             {
