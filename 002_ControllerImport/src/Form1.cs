@@ -1108,8 +1108,16 @@ namespace ControllerImport
             }
             finally
             {
-                // The channel is closed whether the calls succeeded or not.
-                client.Close();
+                // The channel is closed whether the calls succeeded or not; a faulted channel is
+                // aborted instead.
+                if (client.State == System.ServiceModel.CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else
+                {
+                    client.Close();
+                }
             }
             Cursor.Current = Cursors.Default;
             Application.Exit();
