@@ -57,6 +57,10 @@ public class TwentyFourSevenOfficeTests
         Assert.Equal(new[] { "#AVDELINGER", "10\tSalg", "20\tDrift", "#PROSJEKT", "100\tNettbutikk", "200\tKundeportal" },
             File.ReadAllLines(F("dim.txt")).Where(l => l != ""));
         Assert.Equal(new[] { "3000\t" + string.Join("\t", Enumerable.Repeat("-20000", 12)) + "\t100\t0" }, File.ReadAllLines(F("budsjett.txt")));
+
+        // RO reads the result accounts of the year alone: 2023 has none, and 2024's stay out.
+        Assert.Empty(Run("hemmelig", "Demo AS", "/AAR:2023", "/PER:12", "/DIM:PRO", "/FNK:" + F("konto.txt"), "/FNS:" + F("ro.txt")));
+        Assert.Empty(File.ReadAllLines(F("ro.txt")));
     }
 
     [Fact]

@@ -368,6 +368,9 @@ namespace ControllerImport {
               if (vanligbalanse) {
                 start = new DateTime(Int32.Parse(FAar), 1, 1, 0, 0, 0);
                 slutt = start.AddMonths(intervallsingle);
+                if(slutt > slutt2) {
+                  slutt = slutt2;
+                }
               }
               
               //Fra 1900 eller huk av 1 mnd
