@@ -81,6 +81,10 @@ namespace ControllerImport
                 {
                     acccessToken = PerformCodeExchange(authCode, redirectURI);
                 }
+                else
+                {
+                    return false;
+                }
             }
 
             // The token is handed back so the caller can pass it in as LagretAccessToken next time
@@ -332,7 +336,7 @@ namespace ControllerImport
             }
             catch (WebException webex)
             {
-                resultat = webex.Message;
+                melding(webex.Message, true);
             }
 
             if (resultat == "")
