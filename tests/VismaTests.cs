@@ -63,12 +63,18 @@ public class VismaTests
     }
 
     [Fact]
-    public void VismaNetWithAnUnknownTokenShowsTheRefusalAndWritesNoFile()
+    public void VismaNetWithAnUnknownTokenOrARefusedSignInShowsTheRefusalAndWritesNoFile()
     {
         string dir = Files.Folder();
-        Assert.Equal(new[] { "Feil ved import::The remote server returned an error: (401) Unauthorized." },
+        string refused = "The remote server returned an error: (401) Unauthorized.";
+        Assert.Equal(new[] { refused, "Kontoplan ikke funnet" + Environment.NewLine + Environment.NewLine, "Feil ved import::" + refused },
             Run(null, "/SYS:5", "/FRM:1001", "/AAR:2024", "/PER:2", "/MODUS:ATbogus",
                 "/FNK:" + Path.Combine(dir, "konto.txt"), "/FNS:" + Path.Combine(dir, "saldo.txt")));
+        Assert.Empty(Directory.GetFiles(dir));
+
+        // A refused sign-in ends the import: no call is made without a token.
+        Assert.Equal(new[] { "Pålogging feilet: access_denied." },
+            Run("deny", "/SYS:5", "/FRM:1001", "/AAR:2024", "/PER:2", "/FNK:" + Path.Combine(dir, "konto.txt"), "/FNS:" + Path.Combine(dir, "saldo.txt")));
         Assert.Empty(Directory.GetFiles(dir));
     }
 
@@ -100,10 +106,10 @@ public class VismaTests
     }
 
     [Fact]
-    public void EAccountingSignInRefusedShowsTheErrorThenTheRefusedCallAndWritesNoFile()
+    public void EAccountingSignInRefusedShowsTheErrorAndWritesNoFile()
     {
         string saldo = Path.Combine(Files.Folder(), "saldo.txt");
-        Assert.Equal(new[] { "Pålogging feilet: access_denied.", "Step:0 :: The remote server returned an error: (401) Unauthorized." },
+        Assert.Equal(new[] { "Pålogging feilet: access_denied." },
             Run("deny", "/SYS:9", "/AAR:2024", "/PER:2", "/FNS:" + saldo, "/FND:"));
         Assert.False(File.Exists(saldo));
     }

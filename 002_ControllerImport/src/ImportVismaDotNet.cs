@@ -75,6 +75,10 @@ namespace ControllerImport
                 {
                     acccessToken = PerformCodeExchange(authCode, redirectURI);
                 }
+                else
+                {
+                    return false;
+                }
             }
 
             // The token is handed back so the caller can pass it in as AccessToken next time and
@@ -333,7 +337,7 @@ namespace ControllerImport
             }
             catch (WebException webex)
             {
-                resultat = webex.Message;
+                melding(webex.Message, true);
             }
 
             if (resultat == "")

@@ -81,6 +81,10 @@ namespace ControllerImport
             {
                 acccessToken = PerformCodeExchange(authCode, redirectURI);
             }
+            else
+            {
+                return false;
+            }
 
             for (int Periode = Periode1; Periode <= Periode2; Periode++)
             {
