@@ -596,12 +596,12 @@ namespace ControllerImport
             int Periode = int.Parse(FPeriode);
             int Periode1;
             int Periode2;
-            // A period of -1 gives the range 1 to 12, where the 12 is the value of SysFortnox. Any
+            // A period of -1 gives the range 1 to 12, the months of the year. Any
             // other value reads just that one period.
             if (Periode == -1)
             {
                 Periode1 = 1;
-                Periode2 = SysFortnox;
+                Periode2 = 12;
             }
             else
             {
@@ -677,7 +677,7 @@ namespace ControllerImport
             if (Periode == -1)
             {
                 Periode1 = 1;
-                Periode2 = SysFortnox;
+                Periode2 = 12;
             }
             else
             {
@@ -808,7 +808,7 @@ namespace ControllerImport
             if (Periode == -1)
             {
                 Periode1 = 1;
-                Periode2 = SysFortnox;
+                Periode2 = 12;
             }
             else
             {
@@ -962,7 +962,7 @@ namespace ControllerImport
             if (Periode == -1)
             {
                 Periode1 = 1;
-                Periode2 = SysFortnox;
+                Periode2 = 12;
             }
             else
             {
