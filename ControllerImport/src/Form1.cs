@@ -827,8 +827,8 @@ namespace ControllerImport
                 if (FFilnavnDim != "") { try { System.IO.File.Delete(FFilnavnDim); } catch { }; }
                 ImportVismaEAccounting Import = new ImportVismaEAccounting(this, label1);
                 // Sandbox mode is chosen only by /MODUS: being exactly "SBOX".
-                bool SandboxText = FModus == "SBOX";
-                if (Import.Start(Aar, Periode1, Periode2, SandboxText, FDim))
+                bool Sandbox = FModus == "SBOX";
+                if (Import.Start(Aar, Periode1, Periode2, Sandbox, FDim))
                 {
                     if (Import.SaldobalanseRetur.Length > 0)
                     {
@@ -1012,10 +1012,10 @@ namespace ControllerImport
             // /URL: holds up to three parts split on ';': report name, parameter name and the
             // return-file value. For example, "RptA;Aar;Out" gives Rapport "RptA", Param "Aar" and
             // RetFil "Out". Missing parts stay empty.
-            string[] FAzPar = FUrl.Split(';');
-            if (FAzPar.Length > 0) { Rapport = FAzPar[0]; }
-            if (FAzPar.Length > 1) { Param = FAzPar[1]; }
-            if (FAzPar.Length > 2) { RetFil = FAzPar[2]; }
+            string[] UrlDeler = FUrl.Split(';');
+            if (UrlDeler.Length > 0) { Rapport = UrlDeler[0]; }
+            if (UrlDeler.Length > 1) { Param = UrlDeler[1]; }
+            if (UrlDeler.Length > 2) { RetFil = UrlDeler[2]; }
             var address = new System.ServiceModel.EndpointAddress("https://CONNECT.DALROLIX.COM/VSPCentral.External/services/Report.svc");
             // TransportWithMessageCredential sends user name and password in the message over
             // HTTPS. With no security context established, every call carries the credentials
