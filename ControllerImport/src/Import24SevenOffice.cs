@@ -287,7 +287,7 @@ namespace ControllerImport {
             }
           } else {
             string dimP = "";
-            string dimRP = "";
+            string dimAvdeling = "";
 
             ControllerImport.ws.TransactionService.TransactionService service = new ControllerImport.ws.TransactionService.TransactionService();
             service.CookieContainer = cookie2;
@@ -425,29 +425,29 @@ namespace ControllerImport {
                     writeline += amount.ToString("G").Replace(',', '.') + "\t";
 
                     //Hent avdeling og prosjekt
-                    string proj = "";
-                    string rpproj = "";
+                    string avdeling = "";
+                    string prosjekt = "";
                     foreach (ControllerImport.ws.TransactionService.Dimension d in t.Dimensions) {
                       if(d.Type == ControllerImport.ws.TransactionService.DimensionType.Department) {
-                        proj = d.Value.ToString();
+                        avdeling = d.Value.ToString();
                         // A key counts as already listed only when it sits at the very start of
-                        // dimRP or right after a line break. Checking both places stops key 1 from
+                        // dimAvdeling or right after a line break. Checking both places stops key 1 from
                         // matching inside key 11 and prevents duplicate lines.
-                        if((dimRP.IndexOf(proj + "\t") != 0) && (dimRP.IndexOf(Environment.NewLine + proj + "\t") <= 0)) {
-                          dimRP += proj + "\t" + d.Name + Environment.NewLine;
+                        if((dimAvdeling.IndexOf(avdeling + "\t") != 0) && (dimAvdeling.IndexOf(Environment.NewLine + avdeling + "\t") <= 0)) {
+                          dimAvdeling += avdeling + "\t" + d.Name + Environment.NewLine;
                         }
                       }
                       if (d.Type == ControllerImport.ws.TransactionService.DimensionType.Project) {
-                        rpproj = d.Value.ToString();
+                        prosjekt = d.Value.ToString();
                         // Same duplicate check as for departments, applied to the project list in
                         // dimP.
-                        if ((dimP.IndexOf(rpproj + "\t") != 0) && (dimP.IndexOf(Environment.NewLine + rpproj + "\t") <= 0)) {
-                          dimP += rpproj + "\t" + d.Name + Environment.NewLine;
+                        if ((dimP.IndexOf(prosjekt + "\t") != 0) && (dimP.IndexOf(Environment.NewLine + prosjekt + "\t") <= 0)) {
+                          dimP += prosjekt + "\t" + d.Name + Environment.NewLine;
                         }
                       }
                     }
-                    writeline += proj + "\t"; 
-                    writeline += rpproj + "\t";
+                    writeline += avdeling + "\t"; 
+                    writeline += prosjekt + "\t";
 
                     //Andre felter
                     writeline += t.TransactionNo + "\t";
@@ -486,13 +486,13 @@ namespace ControllerImport {
 
 
               //Avdelinger eller prosjekt der det finnes
-              if(dimRP != "" || dimP != "") {
+              if(dimAvdeling != "" || dimP != "") {
                 if(FFilnavnDim != "") {
                   StreamWriter fsdim = new StreamWriter(FFilnavnDim);
                   // The dimension file has a #AVDELINGER section, then a #PROSJEKT section, each
                   // holding the key-tab-name lines collected while reading.
                   fsdim.WriteLine(System.Environment.NewLine + "#AVDELINGER");
-                  fsdim.WriteLine(System.Environment.NewLine + dimRP);
+                  fsdim.WriteLine(System.Environment.NewLine + dimAvdeling);
                   fsdim.WriteLine(System.Environment.NewLine + "#PROSJEKT");
                   fsdim.WriteLine(System.Environment.NewLine + dimP);
                   fsdim.Close();
@@ -681,19 +681,19 @@ namespace ControllerImport {
                 writeline += t.InvoiceNo + "\t";
 
                 //Hent avdeling
-                string proj = "";
-                string rpproj = "";
+                string avdeling = "";
+                string prosjekt = "";
                 foreach(ControllerImport.ws.TransactionService.Dimension d in t.Dimensions) {
                   if(d.Type == ControllerImport.ws.TransactionService.DimensionType.Department) {
-                    proj = d.Value.ToString();
+                    avdeling = d.Value.ToString();
                   }
                   if(d.Type == ControllerImport.ws.TransactionService.DimensionType.Project) {
-                    rpproj = d.Value.ToString();
+                    prosjekt = d.Value.ToString();
                   }
                 }
 
-                writeline += proj + "\t";
-                writeline += rpproj;
+                writeline += avdeling + "\t";
+                writeline += prosjekt;
 
                 //Skriv radene
                 filsd.WriteLine(writeline);
