@@ -346,18 +346,18 @@ namespace ControllerImport {
                 if(intervallsingle != 99) {
                   // A numeric interval moves the boundary back by that many months. Windows that
                   // start before statisk fetch only accounts 0-2999.
-                  statisk = statisk.AddMonths(-intervallsingle); //1
+                  statisk = statisk.AddMonths(-intervallsingle);
                 }
                 if(FModus == "AVIKSISTE") {
                   // AVIKSISTE moves the boundary back one more year, so the whole previous year is
                   // fetched with all accounts.
-                  statisk = statisk.AddYears(-1); //2
+                  statisk = statisk.AddYears(-1);
                 }
                 if(intervallsingle == 99) {
                   // With no interval, the first window ends one second before statisk. That pass
                   // covers balance accounts from 1900 up to the boundary, and later passes cover
                   // all accounts.
-                  slutt = statisk.AddSeconds(-1);//3
+                  slutt = statisk.AddSeconds(-1);
                 }
               }
 
