@@ -16,7 +16,7 @@ namespace ControllerImport
     {
 
 
-        #region Something
+        #region Fields
         private const string clientID = "YOUR_CLIENT_ID";
         private const string clientSecret = "YOUR_CLIENT_SECRET";
         private const string redirectURI = "http://localhost:60645/";
@@ -241,7 +241,7 @@ namespace ControllerImport
             
             // HTTP Basic credentials, Base64 of "clientID:clientSecret", as the token endpoint
             // expects.
-            string Authli = Convert.ToBase64String(Encoding.UTF8.GetBytes(clientID + ":" + clientSecret));
+            string basicAuth = Convert.ToBase64String(Encoding.UTF8.GetBytes(clientID + ":" + clientSecret));
 
             // sends the request
             HttpWebRequest tokenRequest = (HttpWebRequest)WebRequest.Create(tokenRequestURI);
@@ -249,7 +249,7 @@ namespace ControllerImport
             tokenRequest.ContentType = "application/x-www-form-urlencoded";
             tokenRequest.Accept = "application/json";
             tokenRequest.Host = "oauth.platform.intuit.com";
-            tokenRequest.Headers.Add(string.Format("Authorization: Basic {0}", Authli));
+            tokenRequest.Headers.Add(string.Format("Authorization: Basic {0}", basicAuth));
             byte[] _byteVersion = Encoding.UTF8.GetBytes(tokenRequestBody);
             // ContentLength counts bytes of the UTF-8 body and must be set before the request
             // stream is opened.
@@ -359,8 +359,8 @@ namespace ControllerImport
         {
             melding("Leser saldobalanse...",false);
 
-            string uri_BalanceSheetStart = apiEndpoint + "company/" + companyID + "/reports/TrialBalance?start_date=" + startDate + "&end_date=" + endDate + "&minorversion=4";
-            HttpWebRequest balance_request = (HttpWebRequest)WebRequest.Create(uri_BalanceSheetStart);
+            string uri_TrialBalance = apiEndpoint + "company/" + companyID + "/reports/TrialBalance?start_date=" + startDate + "&end_date=" + endDate + "&minorversion=4";
+            HttpWebRequest balance_request = (HttpWebRequest)WebRequest.Create(uri_TrialBalance);
             balance_request.Method = "GET";
             balance_request.Headers.Add(string.Format("Authorization: Bearer {0}", access_token));
             balance_request.ContentType = "application/json;charset=UTF-8";

@@ -31,17 +31,17 @@ namespace ControllerImport
         public bool Start(string ApiKey, string FModus, string Firma, bool FDim, string FDimParam, int Aar, int Periode, int Periode1, int Periode2, string Dato, bool readAged)
         {
             string sessionToken = CreateSession(ApiKey);
-            string Authli = Convert.ToBase64String(Encoding.UTF8.GetBytes(Firma + ":" + sessionToken));
+            string basicAuth = Convert.ToBase64String(Encoding.UTF8.GetBytes(Firma + ":" + sessionToken));
 
             if (FDim)
             {
                 melding("Leser avdelinger og prosjekter...");
-                DiminfoRetur = "{\"avdeling\":" + LesJson(Authli, "department") + "," + Environment.NewLine;
-                DiminfoRetur = DiminfoRetur + "\"prosjekt\":" + LesJson(Authli, "project") + "}";
+                DiminfoRetur = "{\"avdeling\":" + LesJson(basicAuth, "department") + "," + Environment.NewLine;
+                DiminfoRetur = DiminfoRetur + "\"prosjekt\":" + LesJson(basicAuth, "project") + "}";
             }
 
             melding("Leser kontoplan...");
-            KontoplanRetur = LesJson(Authli, "ledger/account");
+            KontoplanRetur = LesJson(basicAuth, "ledger/account");
 
             for (int Per = Periode1; Per <= Periode2; Per++)
             {
@@ -55,7 +55,7 @@ namespace ControllerImport
                 // dateTo is not included, so a period runs from its first day to the first day of
                 // the next.
                 DateTime StartDate = new DateTime(Aar, Per, 1);
-                string saldor = LesJson(Authli, "balanceSheet?dateFrom=" + StartDate.ToString("yyyy-MM-dd") + "&dateTo=" + StartDate.AddMonths(1).ToString("yyyy-MM-dd")
+                string saldor = LesJson(basicAuth, "balanceSheet?dateFrom=" + StartDate.ToString("yyyy-MM-dd") + "&dateTo=" + StartDate.AddMonths(1).ToString("yyyy-MM-dd")
                     + "&fields=account(number,name),balanceIn,balanceChange,balanceOut");
 
                 SaldobalanseRetur = SaldobalanseRetur + "{\"per\":" + Per.ToString() + ",\"tall\":";
@@ -77,7 +77,7 @@ namespace ControllerImport
                 // The customer items dated from Dato that are still open at the end of the last
                 // period.
                 melding("Leser åpne kundeposter...");
-                AldersfordeltRetur = LesJson(Authli, "ledger/posting?dateFrom=" + Dato + "&dateTo=" + new DateTime(Aar, Periode2, 1).AddMonths(1).ToString("yyyy-MM-dd")
+                AldersfordeltRetur = LesJson(basicAuth, "ledger/posting?dateFrom=" + Dato + "&dateTo=" + new DateTime(Aar, Periode2, 1).AddMonths(1).ToString("yyyy-MM-dd")
                     + "&openPostings=true&type=OUTGOING_INVOICE_CUSTOMER_POSTING"
                     + "&fields=id,date,description,account(number,name),customer(customerNumber,name),invoiceNumber,termOfPayment,amount");
             }
@@ -115,11 +115,11 @@ namespace ControllerImport
         /// This has no catch, so a failed HTTP request throws out of Start and ends the whole
         /// import.
         /// </summary>
-        private string LesJson(string Authli, string resource)
+        private string LesJson(string basicAuth, string resource)
         {
             HttpWebRequest pa_request = (HttpWebRequest)WebRequest.Create(apiEndpoint + resource);
             pa_request.Method = "GET";
-            pa_request.Headers.Add(string.Format("Authorization: Basic {0}", Authli));
+            pa_request.Headers.Add(string.Format("Authorization: Basic {0}", basicAuth));
             pa_request.Accept = "application/json";
 
             string strbuff = "";

@@ -11,7 +11,7 @@ namespace ControllerImport
     {
 
 
-        #region Something
+        #region Fields
         private const string clientID = "YOUR_CLIENT_ID";
         private const string clientSecret = "YOUR_CLIENT_SECRET";
         private const string redirectURI = "http://localhost:60646/";

@@ -12,7 +12,7 @@ namespace ControllerImport
     {
 
 
-        #region Something
+        #region Fields
         private const string clientID = "YOUR_CLIENT_ID";
         private const string clientSecret = "YOUR_CLIENT_SECRET";
         private const string redirectURI = "http://localhost:60647/";
@@ -181,14 +181,14 @@ namespace ControllerImport
 
             // HTTP Basic credentials, Base64 of "clientID:clientSecret", as the token endpoint
             // expects.
-            string Authli = Convert.ToBase64String(Encoding.UTF8.GetBytes(clientID + ":" + clientSecret));
+            string basicAuth = Convert.ToBase64String(Encoding.UTF8.GetBytes(clientID + ":" + clientSecret));
 
             // sends the request
             HttpWebRequest tokenRequest = (HttpWebRequest)WebRequest.Create(tokenRequestURI);
             tokenRequest.Method = "POST";
             tokenRequest.ContentType = "application/x-www-form-urlencoded";
             tokenRequest.Accept = "application/json";
-            tokenRequest.Headers.Add(string.Format("Authorization: Basic {0}", Authli));
+            tokenRequest.Headers.Add(string.Format("Authorization: Basic {0}", basicAuth));
             byte[] _byteVersion = Encoding.UTF8.GetBytes(tokenRequestBody);
             tokenRequest.ContentLength = _byteVersion.Length;
             Stream stream = tokenRequest.GetRequestStream();
