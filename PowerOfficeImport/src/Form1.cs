@@ -89,7 +89,7 @@ namespace PowerOfficeImport
             {
                 //  There are several ways to authorize an application to do API calls.
                 //  This examples uses a basic token store for storage of access tokens. 
-                //  You should use your own implementation of ITokenSstore for reliable 
+                //  You should use your own token store for reliable 
                 //  and secure storage of token data.
                 var authorizationSettings = new AuthorizationSettings
                 {
